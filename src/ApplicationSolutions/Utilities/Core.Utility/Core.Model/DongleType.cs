@@ -1,0 +1,10 @@
+using System;
+
+namespace Core.Model
+{
+    [Serializable]
+    public enum DongleType
+    {
+        None
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Core.Model
+{
+    [Serializable]
+    public enum UserEncryptionType
+    {
+        None,
+        Dongle,
+        MachineCode
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Core.Model
+{
+    [Serializable]
+    public enum UserType
+    {
+        Personal,
+        Organization
+    }
+}
