@@ -13,7 +13,7 @@ namespace Core.ClientService.Model
         public long FileSize { get; set; } //文件大小，单位字节 byte
 
         public string SrcFullPath { get; set; } //原文件完整路径包，包括名称
-        public string SrcViewFullPath { get; set; } //原文件can查看的完整路径包，包括名称
+        public string SrcViewFullPath { get; set; } //原文件可查看的完整路径包，包括名称
 
         public string ConvertedFullPath { get; set; } //pdf转换为Word后的文件完整路径包，包括名称
 
